@@ -1,0 +1,10 @@
+using Alsaren.DataManager.Infrastructure;
+
+namespace Alsaren.Acq
+{
+    public interface IResStreamReader
+    {
+        void ConnectToEditor();
+    }
+
+}
