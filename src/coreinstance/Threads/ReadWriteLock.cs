@@ -1,0 +1,11 @@
+using System.Threading;
+
+namespace Alsaren.DataManager.Threads
+{
+    /// <summary>
+    /// The read/write lock handed to IWriteWait.SetLock.
+    /// </summary>
+    public class ReadWriteLock : ReaderWriterLockSlim
+    {
+    }
+}
