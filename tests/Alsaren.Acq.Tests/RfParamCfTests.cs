@@ -9,13 +9,18 @@ namespace Alsaren.Acq.Tests
     {
         public static IEnumerable<object[]> Properties()
         {
-            yield return new object[] { "Samples", (Action<RfParamCf, double>)((p, v) => p.Samples = (ulong)v), (Func<RfParamCf, double>)(p => p.Samples) };
-            yield return new object[] { "Mla", (Action<RfParamCf, double>)((p, v) => p.Mla = (ulong)v), (Func<RfParamCf, double>)(p => p.Mla) };
-            yield return new object[] { "SampleRate", (Action<RfParamCf, double>)((p, v) => p.SampleRate = (ulong)v), (Func<RfParamCf, double>)(p => p.SampleRate) };
-            yield return new object[] { "DepthStart", (Action<RfParamCf, double>)((p, v) => p.DepthStart = v), (Func<RfParamCf, double>)(p => p.DepthStart) };
-            yield return new object[] { "DepthEnd", (Action<RfParamCf, double>)((p, v) => p.DepthEnd = v), (Func<RfParamCf, double>)(p => p.DepthEnd) };
-            yield return new object[] { "FrameSize", (Action<RfParamCf, double>)((p, v) => p.FrameSize = (uint)v), (Func<RfParamCf, double>)(p => p.FrameSize) };
-            yield return new object[] { "FiringsPrFrame", (Action<RfParamCf, double>)((p, v) => p.FiringsPrFrame = (uint)v), (Func<RfParamCf, double>)(p => p.FiringsPrFrame) };
+            yield return Row("Samples", (p, v) => p.Samples = (ulong)v, p => p.Samples);
+            yield return Row("Mla", (p, v) => p.Mla = (ulong)v, p => p.Mla);
+            yield return Row("SampleRate", (p, v) => p.SampleRate = (ulong)v, p => p.SampleRate);
+            yield return Row("DepthStart", (p, v) => p.DepthStart = v, p => p.DepthStart);
+            yield return Row("DepthEnd", (p, v) => p.DepthEnd = v, p => p.DepthEnd);
+            yield return Row("FrameSize", (p, v) => p.FrameSize = (uint)v, p => p.FrameSize);
+            yield return Row("FiringsPrFrame", (p, v) => p.FiringsPrFrame = (uint)v, p => p.FiringsPrFrame);
+        }
+
+        private static object[] Row(string name, Action<RfParamCf, double> set, Func<RfParamCf, double> get)
+        {
+            return new object[] { name, set, get };
         }
 
         [Theory]
