@@ -40,6 +40,16 @@ namespace Alsaren.Acq.Tests
         }
 
         [Fact]
+        public void NullIdsAreEqualOnlyToNull()
+        {
+            MyAcqResourceId none = null;
+
+            Assert.True(none == null);
+            Assert.False(none != null);
+            Assert.True(none != new MyAcqResourceId(ResourceIdEnum.Sound_Color, ResourceIdEnum.BeamsNX));
+        }
+
+        [Fact]
         public void ToStringGivesParentAndName()
         {
             var id = new MyAcqResourceId(ResourceIdEnum.Sound_Color, ResourceIdEnum.BeamsNX);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Alsaren.Acq;
 using Xunit;
 
@@ -6,7 +7,7 @@ namespace Alsaren.Acq.Tests
     public class RemoteBeamFormingDebugInfoTests
     {
         [Fact]
-        public void CopyCarriesOverEveryValueThatUpdateNames()
+        public void CopyCarriesOverEveryValue()
         {
             var src = new RemoteBeamFormingDebugInfo
             {
@@ -24,6 +25,10 @@ namespace Alsaren.Acq.Tests
                 RxBeamInfo = new[] { 0.2 },
                 AdcCount = new uint[] { 1024 },
                 VectorLengthStartForMid = new uint[] { 8 },
+                MidProc_DeciFactor = 3,
+                CBIGroupSREnable = 1,
+                CBIGroupSRNum = 4,
+                CBIGroupWeight = new List<float> { 0.5f, 0.25f },
             };
 
             var copy = new RemoteBeamFormingDebugInfo(src);
@@ -42,6 +47,10 @@ namespace Alsaren.Acq.Tests
             Assert.Same(src.RxBeamInfo, copy.RxBeamInfo);
             Assert.Same(src.AdcCount, copy.AdcCount);
             Assert.Same(src.VectorLengthStartForMid, copy.VectorLengthStartForMid);
+            Assert.Equal(src.MidProc_DeciFactor, copy.MidProc_DeciFactor);
+            Assert.Equal(src.CBIGroupSREnable, copy.CBIGroupSREnable);
+            Assert.Equal(src.CBIGroupSRNum, copy.CBIGroupSRNum);
+            Assert.Same(src.CBIGroupWeight, copy.CBIGroupWeight);
         }
     }
 }

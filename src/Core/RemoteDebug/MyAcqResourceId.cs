@@ -15,7 +15,7 @@ namespace Alsaren.Acq
 
         public static bool operator ==(MyAcqResourceId left, MyAcqResourceId right)
         {
-            if (left is null || right is null) return false;
+            if (left is null || right is null) return ReferenceEquals(left, right);
             return left.Equals(right);
         }
 

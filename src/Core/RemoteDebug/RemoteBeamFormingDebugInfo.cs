@@ -49,6 +49,10 @@ namespace Alsaren.Acq
             VectorLengthStartForMid = srcInfo.VectorLengthStartForMid;
             DisabledElementsFocusParam = srcInfo.DisabledElementsFocusParam;
             DisabledElementsPlaneParam = srcInfo.DisabledElementsPlaneParam;
+            MidProc_DeciFactor = srcInfo.MidProc_DeciFactor;
+            CBIGroupSREnable = srcInfo.CBIGroupSREnable;
+            CBIGroupSRNum = srcInfo.CBIGroupSRNum;
+            CBIGroupWeight = srcInfo.CBIGroupWeight;
         }
     }
 }
