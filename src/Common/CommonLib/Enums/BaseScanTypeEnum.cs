@@ -12,6 +12,6 @@ namespace Alsaren.Enums
 
         S_Trace = 11, // Trace
         S_CWD = 10, // CW
-        S_4 = 4 // Shearwave
+        S_Shearwave = 4 // Shearwave
     }
 }

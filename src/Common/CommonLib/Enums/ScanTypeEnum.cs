@@ -3,10 +3,10 @@ namespace Alsaren.Enums
     public enum ScanTypeEnum
     {
         S_None = 0, // None
-        S_1 = 1, // BStc
-        S_2 = 2, // BFour
-        S_3 = 3, // FStc
-        S_4 = 4, // Shearwave
+        S_BStc = 1, // BStc
+        S_BFour = 2, // BFour
+        S_FStc = 3, // FStc
+        S_Shearwave = 4, // Shearwave
         S_B = 5, // B
         S_TM = 6, // M
         S_CFI = 7, // Color
