@@ -19,9 +19,9 @@ namespace Alsaren.Acq
             return left.Equals(right);
         }
 
-        public static bool operator !=(MyAcqResourceId point1, MyAcqResourceId point2)
+        public static bool operator !=(MyAcqResourceId left, MyAcqResourceId right)
         {
-            return !(point1 == point2);
+            return !(left == right);
 
         }
 

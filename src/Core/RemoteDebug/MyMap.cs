@@ -5,7 +5,7 @@ namespace Alsaren.Acq
 {
 	public class MyMap
 	{
-        public IAcqResVisitor Visitor { get; private set; } = default;
+        public IAcqResVisitor Visitor { get; private set; }
         public MyAcqResourceId AcqResourceId { get; }
         public MyMap(MyAcqResourceId resourceId, IAcqResVisitor visitor)
         {
